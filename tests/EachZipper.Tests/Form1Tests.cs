@@ -25,6 +25,14 @@ namespace EachZipper.Tests {
             }));
         }
 
+        private static void AssertNewWindowShows(Point location, string checkedNames) {
+            using (Form1 form = new Form1()) {
+                form.Show();
+                Assert.Equal(location, form.Location);
+                Assert.Equal(checkedNames, CheckedNames(form));
+            }
+        }
+
         private static void Start() {
             EventHandler close = (sender, e) => Application.OpenForms[0].Close();
             Application.Idle += close;
@@ -38,11 +46,7 @@ namespace EachZipper.Tests {
 
         [Fact]
         public void NewWindowShowsTheDefaults() {
-            using (Form1 form = new Form1()) {
-                form.Show();
-                Assert.Equal(new Point(400, 100), form.Location);
-                Assert.Equal("radioButton2 radioButton4 checkBox2", CheckedNames(form));
-            }
+            AssertNewWindowShows(new Point(400, 100), "radioButton2 radioButton4 checkBox2");
         }
 
         [Fact]
@@ -56,11 +60,7 @@ namespace EachZipper.Tests {
             form.Location = new Point(123, 45);
             form.Close();
             Settings.Default.Reload();
-            using (Form1 again = new Form1()) {
-                again.Show();
-                Assert.Equal(new Point(123, 45), again.Location);
-                Assert.Equal("radioButton3 radioButton6 checkBox1", CheckedNames(again));
-            }
+            AssertNewWindowShows(new Point(123, 45), "radioButton3 radioButton6 checkBox1");
         }
 
         [Fact]
