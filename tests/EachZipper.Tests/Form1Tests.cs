@@ -9,7 +9,7 @@ namespace EachZipper.Tests {
     public class Form1Tests {
         public Form1Tests() {
             // Mono resets only the settings it has read, so read them first.
-            bool read = Settings.Default.Upgraded;
+            _ = Settings.Default.Upgraded;
             Settings.Default.Reset();
         }
 
